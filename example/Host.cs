@@ -148,7 +148,7 @@ public static class Host
         if (ball != null)
         {
             Rigidbody body = ball.GetComponent<Rigidbody>();
-            Engine.Print("ball: position " + ball.transform.position + " velocity " + body.velocity + " kinematic " + body.isKinematic);
+            Engine.Print("ball: position " + ball.transform.position + " velocity " + body.velocity + " kinematic " + body.isKinematic + " visible " + ball.GetComponent<MeshRenderer>().enabled);
         }
         Engine.Print("timeScale " + Number(Time.timeScale));
         foreach (var pref in PlayerPrefs.all)

@@ -1424,6 +1424,7 @@ public class BallControlScript : MonoBehaviour {
     }
 
     public void zamankaydet() {
+        PlayerPrefs.SetInt("nowtime", System.DateTime.Now.Hour);
     }
 
     public void wincanvasac() {
@@ -1467,9 +1468,9 @@ public class BallControlScript : MonoBehaviour {
     /// </summary>
     public void paketgeldi() {
 
-        // The effect is picked by the value drawn here. A value of 0 matches no branch, so the
-        // package is used up with no effect.
-        paketsayi = Random.Range(0, 12);
+        // The effect is picked by the value drawn here, 0 to 12 (the int upper bound is left out).
+        // A value of 0 matches no branch, so the package is used up with no effect.
+        paketsayi = Random.Range(0, 13);
 
         if (paketsayi == 1) {
             kuyruk.gameObject.SetActive(true);
