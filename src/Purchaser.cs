@@ -9,13 +9,14 @@ public class Purchaser : MonoBehaviour , IStoreListener
     // Start is called before the first frame update
     void Start()
     {
+        var builder = ConfigurationBuilder.Instance(StandardPurchasingModule.Instance());
         foreach(string i in Products)
         {
 
-           
+            builder.AddProduct(i, ProductType.NonConsumable);
           
         }
-      
+        UnityPurchasing.Initialize(this, builder);
 
     }
     public void BuyProduct(string productId)
