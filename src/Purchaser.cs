@@ -9,7 +9,7 @@ public class Purchaser : MonoBehaviour , IStoreListener
     // Start is called before the first frame update
     void Start()
     {
-        var builder = ConfigurationBuilder.Instance(StandardPurchasingModule.Instance());
+        ConfigurationBuilder builder = ConfigurationBuilder.Instance(StandardPurchasingModule.Instance());
         foreach(string i in Products)
         {
 
