@@ -135,13 +135,13 @@ public static class Host
             {
                 Engine.Print("text " + o.name + ": \"" + text + "\" " + graphic.color);
             }
-            if (o.GetComponent<Slider>() != null)
+            if (o.GetComponent<Slider>() is Slider slider)
             {
-                Engine.Print("slider " + o.name + ": " + Number(o.GetComponent<Slider>().value));
+                Engine.Print("slider " + o.name + ": " + Number(slider.value));
             }
-            if (o.GetComponent<SimpleHealthBar>() != null)
+            if (o.GetComponent<SimpleHealthBar>() is SimpleHealthBar bar)
             {
-                Engine.Print("health bar " + o.name + ": " + Number(o.GetComponent<SimpleHealthBar>().fill));
+                Engine.Print("health bar " + o.name + ": " + Number(bar.fill));
             }
         }
         Component ball = Engine.Find(typeof(BallControlScript));

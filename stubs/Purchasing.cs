@@ -8,7 +8,6 @@ namespace UnityEngine.Purchasing
 {
     public enum ProductType
     {
-        Consumable,
         NonConsumable
     }
 
@@ -108,7 +107,8 @@ namespace UnityEngine.Purchasing
     {
         public static void Initialize(IStoreListener listener, ConfigurationBuilder builder)
         {
-            listener.OnInitialized(new StandInStore(listener, builder.products), new StandInStore(listener, builder.products));
+            StandInStore store = new StandInStore(listener, builder.products);
+            listener.OnInitialized(store, store);
         }
     }
 

@@ -56,12 +56,13 @@ namespace UnityEngine
         // Delivers an engine message (a trigger or collision) to the scripts of an active object.
         public void SendMessage(string methodName, object value)
         {
+            if (!activeSelf)
+            {
+                return;
+            }
             foreach (MonoBehaviour b in components.OfType<MonoBehaviour>().ToList())
             {
-                if (activeSelf)
-                {
-                    Engine.Send(b, methodName, value);
-                }
+                Engine.Send(b, methodName, value);
             }
         }
 
@@ -364,7 +365,7 @@ namespace UnityEngine
 
     public static class Time
     {
-        public static float deltaTime { get; internal set; } = Engine.frameTime;
+        public static float deltaTime { get; internal set; } = (float)Engine.frameTime;
         public static float timeScale { get; set; } = 1f;
     }
 
