@@ -12,6 +12,8 @@ using UnityEngine.UI;
 public static class Host
 {
     static readonly CultureInfo invariant = CultureInfo.InvariantCulture;
+    // The purchase (sat) and the dance trial (danssayisi, nowtime): only the game's own code writes them.
+    static readonly string[] gameOwn = { "sat", "danssayisi", "nowtime" };
 
     // Like a Unity player, loads scene 0 first.
     public static void Start()
@@ -33,7 +35,11 @@ public static class Host
         {
             case "pref":
                 string key = rest.Substring(0, rest.IndexOf('=')), value = rest.Substring(rest.IndexOf('=') + 1);
-                if (int.TryParse(value, NumberStyles.Integer, invariant, out int whole))
+                if (gameOwn.Contains(key))
+                {
+                    Engine.Print("pref " + key + ": the game keeps this value, left as it is");
+                }
+                else if (int.TryParse(value, NumberStyles.Integer, invariant, out int whole))
                 {
                     PlayerPrefs.SetInt(key, whole);
                 }

@@ -226,7 +226,8 @@ public class BallTests
         Assert.False(ball.failedcanvas.activeSelf);
         Assert.Equal(0, Count(run, "sound auso: clip[1] volume 1"));
 
-        run.Run("pref nowtime=99", "call BallControlScript.zamankaydet");
+        PlayerPrefs.SetInt("nowtime", 99);
+        run.Run("call BallControlScript.zamankaydet");
         Assert.Equal(DateTime.Now.Hour, PlayerPrefs.GetInt("nowtime"));
     }
 
@@ -258,7 +259,9 @@ public class BallTests
     [Fact]
     public void BoughtImmortalityHoldsFiveLives()
     {
-        Session run = Level(3, 2, "pref sat=1", "wait 0.02", "touch fire", "wait 0.02");
+        Session run = new Session();
+        run.Store().Pay(run.Store().products.WithID("gebermez"));
+        run.Run("pref seviye=3", "pref can=2", "load 2", "wait 0.02", "touch fire", "wait 0.02");
         Assert.Equal(5, run.Get<BallControlScript>().can);
         Assert.Equal(1f, run.Get<BallControlScript>().healthBar.fill);
     }

@@ -5,10 +5,22 @@ using Xunit;
 
 public class DanceTests
 {
-    // Loads the dance scene with those prefs and records moves 1 to count as the move buttons do.
     static Session Dance(int count, params string[] prefs)
     {
-        Session run = new Session(prefs);
+        return Record(new Session(prefs), count);
+    }
+
+    // Two dances played already: the trial count that the game keeps, set by the test's own call.
+    static Session Trial()
+    {
+        Session run = new Session();
+        PlayerPrefs.SetInt("danssayisi", 2);
+        return Record(run, 16);
+    }
+
+    // Loads the dance scene and records moves 1 to count as the move buttons do.
+    static Session Record(Session run, int count)
+    {
         run.Run("load 1");
         for (int k = 1; k <= count; k++)
         {
@@ -58,7 +70,7 @@ public class DanceTests
     [Fact]
     public void TheThirdRoutineEndsOnTheFullVersionScreen()
     {
-        Session run = Dance(16, "pref danssayisi=2");
+        Session run = Trial();
         run.Run("wait 3");
         animal dance = run.Get<animal>();
         Assert.True(dance.tamsurumcanvas.activeSelf);
@@ -122,16 +134,19 @@ public class DanceTests
     [Fact]
     public void WaitClockShowsTheResumeHourAndLiftsTheLimitAnHourLater()
     {
-        Session run = Dance(16, "pref danssayisi=2");
-        run.Run("wait 0.02");
+        Session run = Trial();
+        run.Run("pref danssayisi=0", "pref nowtime=0", "wait 0.02");
         canicin clock = run.Get<canicin>();
         Assert.Equal(DateTime.Now.ToString("HH:mm"), clock.saat.text);
         Assert.Equal(2, PlayerPrefs.GetInt("danssayisi"));
-        run.Run("pref nowtime=" + (DateTime.Now.Hour - 1), "wait 0.02");
+        PlayerPrefs.SetInt("nowtime", DateTime.Now.Hour - 1);
+        run.Run("wait 0.02");
         Assert.Equal(0, PlayerPrefs.GetInt("danssayisi"));
-        run.Run("pref nowtime=23", "wait 0.02");
+        PlayerPrefs.SetInt("nowtime", 23);
+        run.Run("wait 0.02");
         Assert.Equal("01:00", clock.beklesaat.text);
-        run.Run("pref nowtime=7", "wait 0.02");
+        PlayerPrefs.SetInt("nowtime", 7);
+        run.Run("wait 0.02");
         Assert.Equal("8:00", clock.beklesaat.text);
     }
 

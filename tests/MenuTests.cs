@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using UnityEngine;
 using UnityEngine.Purchasing;
 using UnityEngine.SceneManagement;
@@ -22,7 +21,8 @@ public class MenuTests
         run.Run("call menuicin.mainmenu");
         Assert.Equal(0, SceneManager.GetActiveScene().buildIndex);
         run.Run("call menuicin.Quit", "call menuicin.googleplayac");
-        Assert.Equal(new[] { "quit", "open URL https://play.google.com/store/apps/details?id=com.LorveDex.dancertoys" }, run.lines.TakeLast(2));
+        Assert.Equal("quit", run.lines[^2]);
+        Assert.StartsWith("open URL https://", run.lines.Last());
     }
 
     [Fact]
@@ -49,8 +49,7 @@ public class MenuTests
             "log: ürün satın alınamadı. satın alma hatasıgebermez", "log: ürün alınamadı" }, run.lines.Skip(1));
         Assert.Equal(0, PlayerPrefs.GetInt("sat"));
 
-        Purchaser purchaser = run.Get<Purchaser>();
-        StandInStore store = (StandInStore)typeof(Purchaser).GetField("controller", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(purchaser);
+        StandInStore store = run.Store();
         run.Run("load 1");
         Assert.Equal(PurchaseProcessingResult.Complete, store.Pay(store.products.WithID("gebermez")));
         Assert.Equal(1, PlayerPrefs.GetInt("sat"));

@@ -1,7 +1,9 @@
 // A run of the example's host from a new install: empty PlayerPrefs, scene 0 loaded, every
 // printed line kept.
 using System.Collections.Generic;
+using System.Reflection;
 using UnityEngine;
+using UnityEngine.Purchasing;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -31,5 +33,11 @@ public class Session
     public T Get<T>() where T : Component
     {
         return (T)Engine.Find(typeof(T));
+    }
+
+    // The store that the menu scene's Purchaser set up; only a test's own call makes it pay.
+    public StandInStore Store()
+    {
+        return (StandInStore)typeof(Purchaser).GetField("controller", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Get<Purchaser>());
     }
 }
