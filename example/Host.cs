@@ -141,6 +141,22 @@ public static class Host
             {
                 Engine.Print("text " + o.name + ": \"" + text + "\" " + graphic.color);
             }
+            if (!o.transform.position.Equals(new Vector3()))
+            {
+                Engine.Print("position " + o.name + ": " + o.transform.position);
+            }
+            if (o.GetComponent<Renderer>() is Renderer renderer)
+            {
+                Engine.Print("renderer " + o.name + ": " + renderer.material.name + " " + renderer.material.color);
+            }
+            if (o.GetComponent<AudioSource>() is AudioSource audio)
+            {
+                Engine.Print("audio " + o.name + ": volume " + Number(audio.volume) + " mute " + audio.mute);
+            }
+            if (o.GetComponent<Camera>() is Camera camera)
+            {
+                Engine.Print("camera " + o.name + ": " + (camera.enabled ? "on" : "off"));
+            }
             if (o.GetComponent<Slider>() is Slider slider)
             {
                 Engine.Print("slider " + o.name + ": " + Number(slider.value));
@@ -154,7 +170,7 @@ public static class Host
         if (ball != null)
         {
             Rigidbody body = ball.GetComponent<Rigidbody>();
-            Engine.Print("ball: position " + ball.transform.position + " velocity " + body.velocity + " kinematic " + body.isKinematic + " visible " + ball.GetComponent<MeshRenderer>().enabled);
+            Engine.Print("ball: position " + ball.transform.position + " velocity " + body.velocity + " kinematic " + body.isKinematic + " visible " + ball.GetComponent<MeshRenderer>().enabled + " scale " + ball.transform.localScale);
         }
         Engine.Print("timeScale " + Number(Time.timeScale));
         foreach (var pref in PlayerPrefs.all)
