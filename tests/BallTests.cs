@@ -260,7 +260,8 @@ public class BallTests
     public void BoughtImmortalityHoldsFiveLives()
     {
         Session run = new Session();
-        run.Store().Pay(run.Store().products.WithID("gebermez"));
+        UnityEngine.Purchasing.StandInStore store = run.Store();
+        store.Pay(store.products.WithID("gebermez"));
         run.Run("pref seviye=3", "pref can=2", "load 2", "wait 0.02", "touch fire", "wait 0.02");
         Assert.Equal(5, run.Get<BallControlScript>().can);
         Assert.Equal(1f, run.Get<BallControlScript>().healthBar.fill);
