@@ -192,8 +192,9 @@ public class BallControlScript : MonoBehaviour {
         if (seviye == 1 || seviye == 51) {
             ahtapodpuan.gameObject.SetActive(true);
             ahtapodpuan.gameObject.transform.position = new Vector3(5.7f, -1.19f, 4.6f);
-            // Starting level 1 or 51 resets the stored score to zero.
+            // Starting level 1 or 51 resets the score and its stored value to zero.
             PlayerPrefs.SetInt("puan", 0);
+            puan = 0;
             moveAllowed = true;
             isDead = false;
             kenarlar.gameObject.SetActive(true);
@@ -1469,7 +1470,6 @@ public class BallControlScript : MonoBehaviour {
     public void paketgeldi() {
 
         // The effect is picked by the value drawn here, 0 to 12 (the int upper bound is left out).
-        // A value of 0 matches no branch, so the package is used up with no effect.
         paketsayi = Random.Range(0, 13);
 
         if (paketsayi == 1) {
@@ -1530,7 +1530,7 @@ public class BallControlScript : MonoBehaviour {
             auso.PlayOneShot(clip[8], 1.0f);
         }
 
-        if (paketsayi == 5) {
+        if (paketsayi == 0) {
             hortum.gameObject.SetActive(true);
             can--;
             geneltext.color = Color.red;

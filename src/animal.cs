@@ -153,7 +153,7 @@ public class animal : MonoBehaviour
         // All 11 animals are turned, hidden ones too, so the array needs 11 entries here as well.
         for (int i = 0; i < 11; i++)
         {
-            animals[i].transform.rotation = Quaternion.EulerAngles(animals[i].transform.rotation.x, 198, animals[i].transform.rotation.z);
+            animals[i].transform.rotation = Quaternion.Euler(animals[i].transform.eulerAngles.x, 198, animals[i].transform.eulerAngles.z);
         }
         konseralan.SetActive(true);
         // The dance counter is bumped before the routine plays, so secmesayiartir sees it already

@@ -27,6 +27,7 @@ public class menuicin : MonoBehaviour
 
     public void newgame()
     {
+        Time.timeScale = 1f;
         SceneManager.LoadScene(1);
         
     }
@@ -37,6 +38,7 @@ public class menuicin : MonoBehaviour
     }
     public void mainmenu()
     {
+        Time.timeScale = 1f;
         SceneManager.LoadScene(0);
     }
 

@@ -116,6 +116,24 @@ namespace UnityEngine
         public Vector3 position { get; set; }
         public Quaternion rotation { get; set; } = new Quaternion(0f, 0f, 0f, 1f);
         public Vector3 localScale { get; set; } = new Vector3(1f, 1f, 1f);
+
+        // The rotation as angles in degrees, 0 to 360, undoing Quaternion.Euler's z, x, y order.
+        public Vector3 eulerAngles
+        {
+            get
+            {
+                Quaternion q = rotation;
+                double x = Math.Asin(Math.Clamp(2 * (q.w * q.x - q.y * q.z), -1, 1));
+                double y = Math.Atan2(2 * (q.x * q.z + q.w * q.y), 1 - 2 * (q.x * q.x + q.y * q.y));
+                double z = Math.Atan2(2 * (q.x * q.y + q.w * q.z), 1 - 2 * (q.x * q.x + q.z * q.z));
+                return new Vector3(Degrees(x), Degrees(y), Degrees(z));
+            }
+        }
+
+        static float Degrees(double radians)
+        {
+            return (float)((radians * 180 / Math.PI + 360) % 360);
+        }
     }
 
     public struct Vector3

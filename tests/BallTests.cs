@@ -43,6 +43,9 @@ public class BallTests
         Level(102, 3, "wait 5");
         Assert.Equal(none, Layout());
 
+        run = Level(1, 3, "pref puan=40");
+        Assert.Equal(0, run.Get<BallControlScript>().puan);
+
         run = Level(5, 0);
         Assert.False(run.Get<BallControlScript>().gameObject.activeSelf);
         Assert.True(run.Get<BallControlScript>().cancanvas.activeSelf);
@@ -167,8 +170,8 @@ public class BallTests
         // paketsayi: effect object (if any), score change, lives change, speed, seconds until normal().
         var branches = new Dictionary<int, (GameObject shows, int puan, int can, float speed, float wearsOff)>
         {
-            [0] = (null, 0, 0, 0.35f, 0), [1] = (ball.kuyruk, 10, 0, 5f, 4), [2] = (ball.sariparilti, 10, 0, 0.35f, 0),
-            [3] = (ball.halkalar, 0, 1, 0.35f, 0), [4] = (ball.lav, 15, 0, 0.35f, 0), [5] = (ball.buz, -10, -1, 0f, 4),
+            [0] = (ball.hortum, 0, -1, 0.35f, 0), [1] = (ball.kuyruk, 10, 0, 5f, 4), [2] = (ball.sariparilti, 10, 0, 0.35f, 0),
+            [3] = (ball.halkalar, 0, 1, 0.35f, 0), [4] = (ball.lav, 15, 0, 0.35f, 0), [5] = (ball.buz, -10, 0, 0f, 4),
             [6] = (ball.yaprak, 5, 0, 0.35f, 6), [7] = (null, 0, 1, 0.35f, 4), [8] = (ball.bulut, 10, 0, 0.35f, 6),
             [9] = (ball.cember, 10, 0, 0.35f, 7), [10] = (ball.atescemberi, -10, 0, 0.35f, 6),
             [11] = (ball.cizgi, 0, 1, 0.35f, 6), [12] = (ball.ahtapod, -10, 0, 0.35f, 6)
@@ -185,7 +188,7 @@ public class BallTests
             Assert.Equal(branch.speed, ball.moveSpeedModifier);
             Assert.True(branch.shows?.activeSelf ?? true);
             Assert.Equal(ball.paketsayi == 7 ? 4.36f : 1.36f, ball.transform.localScale.x, 4);
-            Assert.Equal(ball.paketsayi == 5, ball.hortum.activeSelf);
+            Assert.Equal(ball.paketsayi == 0, ball.hortum.activeSelf);
             if (branch.wearsOff > 0)
             {
                 run.Run("wait " + (branch.wearsOff - 0.1f));

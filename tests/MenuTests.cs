@@ -16,10 +16,12 @@ public class MenuTests
         Assert.Contains("sound auso: clip[6] volume 1", run.lines);
         Assert.Equal(SleepTimeout.NeverSleep, Screen.sleepTimeout);
 
-        run.Run("call menuicin.newgame");
+        run.Run("call menuicin.pause", "call menuicin.newgame");
         Assert.Equal(1, SceneManager.GetActiveScene().buildIndex);
-        run.Run("call menuicin.mainmenu");
+        Assert.Equal(1f, Time.timeScale);
+        run.Run("call menuicin.pause", "call menuicin.mainmenu");
         Assert.Equal(0, SceneManager.GetActiveScene().buildIndex);
+        Assert.Equal(1f, Time.timeScale);
         run.Run("call menuicin.Quit", "call menuicin.googleplayac");
         Assert.Equal("quit", run.lines[^2]);
         Assert.StartsWith("open URL https://", run.lines.Last());
