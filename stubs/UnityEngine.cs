@@ -170,18 +170,13 @@ namespace UnityEngine
             this.w = w;
         }
 
+        // Angles in degrees, turned about z, then x, then y.
         public static Quaternion Euler(float x, float y, float z)
         {
-            float toRadians = (float)(Math.PI / 180.0);
-            return EulerAngles(x * toRadians, y * toRadians, z * toRadians);
-        }
-
-        // Angles in radians, turned about z, then x, then y.
-        public static Quaternion EulerAngles(float x, float y, float z)
-        {
-            double cx = Math.Cos(x / 2), sx = Math.Sin(x / 2);
-            double cy = Math.Cos(y / 2), sy = Math.Sin(y / 2);
-            double cz = Math.Cos(z / 2), sz = Math.Sin(z / 2);
+            double half = Math.PI / 360.0;
+            double cx = Math.Cos(x * half), sx = Math.Sin(x * half);
+            double cy = Math.Cos(y * half), sy = Math.Sin(y * half);
+            double cz = Math.Cos(z * half), sz = Math.Sin(z * half);
             return new Quaternion((float)(cy * sx * cz + sy * cx * sz), (float)(sy * cx * cz - cy * sx * sz),
                 (float)(cy * cx * sz - sy * sx * cz), (float)(cy * cx * cz + sy * sx * sz));
         }
