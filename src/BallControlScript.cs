@@ -95,11 +95,6 @@ public class BallControlScript : MonoBehaviour {
         dustu = true;
         deliktengec = true;
 
-        // These calls discard their result. The fields assigned in the inspector are what get
-        // used.
-        auso.GetComponent<AudioSource>();
-        ausocamera.GetComponent<AudioSource>();
-
         GetComponent<MeshRenderer>().enabled = true;
         canbirdusur = false;
         geneltext.text = "";
