@@ -147,7 +147,7 @@ public class animal : MonoBehaviour
         oynatmalight.SetActive(false);
         // The camera stays off for 0.5 s until cameraac turns it back on. This hides the jump to
         // the dance pose and the start of the camera clip.
-        cmr.GetComponent<Camera>().enabled = false;
+        cmr.enabled = false;
         animation[secilen].CrossFadeQueued("0", 0.1f, QueueMode.PlayNow);
         Invoke("cameraac", 0.5f);
         // All 11 animals are turned, hidden ones too, so the array needs 11 entries here as well.
@@ -295,7 +295,7 @@ public class animal : MonoBehaviour
     public void cameraac()
     {
         auso.PlayOneShot(sesler[7], 0.7f);
-        cmr.GetComponent<Camera>().enabled = true;
+        cmr.enabled = true;
     }
     /// <summary>
     /// The puanN methods add a fixed amount each time they are called. puan is set back to 0 only
