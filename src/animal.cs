@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
@@ -178,7 +177,7 @@ public class animal : MonoBehaviour
         Invoke("seskapa", 36f);
         // Random.Range with ints leaves out the upper bound, so camicin is 1 to 4. That matches
         // the four shots here and the four ortada objects picked in ortada().
-        camicin = UnityEngine.Random.Range(1, 5);
+        camicin = Random.Range(1, 5);
         if (camicin == 1)
         {
             cmr.GetComponent<Animation>().CrossFadeQueued("cameragiris");
@@ -329,7 +328,7 @@ public class animal : MonoBehaviour
         auso.Stop();
         // The int upper bound is left out, so muzikicin is 1 to 5 and only sesler[0] to sesler[4]
         // are used as music. Indices 5 to 8 hold the result, camera and tally sounds.
-        muzikicin = UnityEngine.Random.Range(1, 6);
+        muzikicin = Random.Range(1, 6);
         switch (muzikicin)
         {
             case 1:
