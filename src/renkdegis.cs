@@ -5,8 +5,7 @@ public class renkdegis : MonoBehaviour
    
     void Start()
     {
-        Color x = PlayerPrefsX.GetColor("Color Key");
-        gameObject.GetComponent<SkinnedMeshRenderer>().materials[0].color = x;
+        gameObject.GetComponent<SkinnedMeshRenderer>().materials[0].color = PlayerPrefsX.GetColor("Color Key");
     }
 
    
